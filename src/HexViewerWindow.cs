@@ -158,6 +158,7 @@ namespace HexViewer
             OptionsDialog optionsDialog = new OptionsDialog();
             if (optionsDialog.ShowDialog(this) == DialogResult.OK)
             {
+                panHexViewer.DataBindings["BackColor"].ReadValue();
                 if (Program.CultureChanged)
                     Close();
                 else

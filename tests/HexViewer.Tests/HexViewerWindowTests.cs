@@ -63,7 +63,7 @@ namespace HexViewer.Tests
         {
             Ui.Call(_window, "LoadFile", _file);
 
-            int Boxes = Ui.CloseModal(_window, () => Ui.Call(_window, "LoadFile", _file + ".missing"));
+            int Boxes = Ui.Modal(_window, Box => Box.Close(), () => Ui.Call(_window, "LoadFile", _file + ".missing"));
 
             Assert.Equal(1, Boxes);
             Assert.Equal("HexViewer", _window.Text);

@@ -1,7 +1,6 @@
 using System;
-using System.Globalization;
+using System.Configuration;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,18 +13,10 @@ namespace HexViewer.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-        public static void SetCulture(string name)
+        // A shown main window in the stored culture, as one pass of Program.Main opens it.
+        public static HexViewerWindow Window()
         {
-            CultureInfo Culture = new CultureInfo(name);
-            Application.CurrentCulture = Culture;
-            Thread.CurrentThread.CurrentCulture = Culture;
-            Thread.CurrentThread.CurrentUICulture = Culture;
-        }
-
-        // A shown main window in the given culture, as Program.Main opens it.
-        public static HexViewerWindow Window(string culture = "de-DE")
-        {
-            SetCulture(culture);
+            Call(typeof(HexViewerWindow).Assembly.GetType("HexViewer.Program"), "SetCulture");
             HexViewerWindow Window = new HexViewerWindow();
             Window.Show();
             Application.DoEvents();
@@ -49,32 +40,50 @@ namespace HexViewer.Tests
             throw new MissingMethodException(name);
         }
 
-        // Closes every other form that opens while action runs (message boxes, dialogs) and
-        // returns how many were closed.
-        public static int CloseModal(Form owner, Action action)
+        // Hands the first other form that opens while open runs (a message box or dialog) to
+        // handle, closes it if it is still open afterwards, and returns how many were handled.
+        public static int Modal(Form owner, Action<Form> handle, Action open)
         {
-            int Closed = 0;
+            int Handled = 0;
             System.Windows.Forms.Timer Timer = new System.Windows.Forms.Timer { Interval = 200 };
             Timer.Tick += delegate
             {
                 foreach (Form Open in Application.OpenForms)
                     if (Open != owner && Open.Visible)
                     {
-                        Open.Close();
-                        Closed++;
+                        if (Handled++ == 0)
+                            handle(Open);
+                        else
+                            Open.Close();
                         break;
                     }
             };
             Timer.Start();
             try
             {
-                action();
+                open();
             }
             finally
             {
                 Timer.Dispose();
             }
-            return Closed;
+            return Handled;
+        }
+
+        public static ApplicationSettingsBase Settings
+        {
+            get { return (ApplicationSettingsBase)SettingsType.GetProperty("Default", Any).GetValue(null); }
+        }
+
+        // A new instance that loads the stored settings afresh, as the next start does.
+        public static ApplicationSettingsBase FreshSettings()
+        {
+            return (ApplicationSettingsBase)Activator.CreateInstance(SettingsType, true);
+        }
+
+        static Type SettingsType
+        {
+            get { return typeof(HexViewerWindow).Assembly.GetType("HexViewer.Properties.Settings"); }
         }
     }
 }
