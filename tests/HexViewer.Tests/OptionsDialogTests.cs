@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,7 +10,7 @@ namespace HexViewer.Tests
 {
     public class OptionsDialogTests : IDisposable
     {
-        readonly HexViewerWindow _window;
+        HexViewerWindow _window;
 
         public OptionsDialogTests()
         {
@@ -125,6 +126,30 @@ namespace HexViewer.Tests
                 Window.Close();
             }
             Assert.Equal(11f, Ui.FreshSettings()["FontSize"]);
+        }
+
+        [Fact]
+        public void Language_OkStoresItAndTheNextWindowOpensInIt()
+        {
+            List<string> Titles = new List<string>();
+            foreach (string[] Case in new[] { new[] { "en-US", "&File", "File size" }, new[] { "de-DE", "&Datei", "Dateigröße" } })
+            {
+                Options(Dialog =>
+                {
+                    Titles.Add(Dialog.Text);
+                    Select(Dialog, "cmbCulture", new CultureInfo(Case[0]));
+                }, "btnOK");
+
+                Assert.False(_window.Visible);
+                Assert.True((bool)typeof(HexViewerWindow).Assembly.GetType("HexViewer.Program").GetField("CultureChanged").GetValue(null));
+                Assert.Equal(Case[0], Ui.FreshSettings()["Culture"]);
+
+                _window.Dispose();
+                _window = Ui.Window();
+                Assert.Equal(Case[1], Ui.Get<ToolStripMenuItem>(_window, "menFile").Text);
+                Assert.Equal(Case[2], Ui.Get<ToolStripStatusLabel>(_window, "tslInfo").Text);
+            }
+            Assert.Equal(new[] { "Optionen", "Options" }, Titles);
         }
     }
 }
