@@ -157,6 +157,17 @@ namespace HexViewer.Tests
         }
 
         [Fact]
+        public void HelpIndex_HelpFileLiesBesideTheExe()
+        {
+            // menHelpIndex_Click asks for the exe's name with the extension .chm (CodeBase: the
+            // exe's own folder, not xunit's shadow copy).
+            string Exe = new Uri(typeof(HexViewerWindow).Assembly.CodeBase).LocalPath;
+            byte[] Help = File.ReadAllBytes(Path.ChangeExtension(Exe, ".chm"));
+
+            Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(Help, 0, 4));
+        }
+
+        [Fact]
         public void Exit_ClosesWindow()
         {
             Control<ToolStripMenuItem>("menExit").PerformClick();
