@@ -151,5 +151,27 @@ namespace HexViewer.Tests
             }
             Assert.Equal(new[] { "Optionen", "Options" }, Titles);
         }
+
+        [Fact]
+        public void ContextHelp_F1OnEachInputShowsItsHelpString()
+        {
+            string[] Names = { "cmbFontSize", "ckbSaveFontSize", "cmbCulture", "chbSaveWinRect",
+                "cmbBackground", "cmbAddress", "cmbHexadecimal", "cmbCharacter", "btnOK", "btnCancel" };
+            List<string> Helped = new List<string>();
+            Options(Dialog =>
+            {
+                HelpProvider Help = Ui.Get<HelpProvider>(Dialog, "hlpOptions");
+                foreach (string Name in Names)
+                {
+                    Control Input = Ui.Get<Control>(Dialog, Name);
+                    HelpEventArgs Args = new HelpEventArgs(Input.PointToScreen(Point.Empty));
+                    Ui.Call(Input, "OnHelpRequested", Args);
+                    if (Args.Handled && Help.GetShowHelp(Input) && !string.IsNullOrEmpty(Help.GetHelpString(Input)))
+                        Helped.Add(Name);
+                }
+            }, "btnCancel");
+
+            Assert.Equal(Names, Helped);
+        }
     }
 }
