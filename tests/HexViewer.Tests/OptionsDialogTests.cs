@@ -141,7 +141,7 @@ namespace HexViewer.Tests
                 }, "btnOK");
 
                 Assert.False(_window.Visible);
-                Assert.True((bool)typeof(HexViewerWindow).Assembly.GetType("HexViewer.Program").GetField("CultureChanged").GetValue(null));
+                Assert.True((bool)Ui.ProgramType.GetField("CultureChanged").GetValue(null));
                 Assert.Equal(Case[0], Ui.FreshSettings()["Culture"]);
 
                 _window.Dispose();

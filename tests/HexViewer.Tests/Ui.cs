@@ -16,7 +16,7 @@ namespace HexViewer.Tests
         // A shown main window in the stored culture, as one pass of Program.Main opens it.
         public static HexViewerWindow Window()
         {
-            Call(typeof(HexViewerWindow).Assembly.GetType("HexViewer.Program"), "SetCulture");
+            Call(ProgramType, "SetCulture");
             HexViewerWindow Window = new HexViewerWindow();
             Window.Show();
             Application.DoEvents();
@@ -79,6 +79,11 @@ namespace HexViewer.Tests
         public static ApplicationSettingsBase FreshSettings()
         {
             return (ApplicationSettingsBase)Activator.CreateInstance(SettingsType, true);
+        }
+
+        public static Type ProgramType
+        {
+            get { return typeof(HexViewerWindow).Assembly.GetType("HexViewer.Program"); }
         }
 
         static Type SettingsType
