@@ -44,6 +44,8 @@ namespace HexViewer
             try
             {
                 _buffer = File.ReadAllBytes(FileName);
+                _firstOffset = 0;
+                vsbRight.Value = 0;
                 Text = "HexViewer [" + Path.GetFileName(FileName) + "]";
                 panHexViewer_Resize(null, null);
             }
@@ -71,6 +73,8 @@ namespace HexViewer
                         FontSize = FontSizes[IndexOfFontSize - 1];
                         break;
                 }
+                if (_font != null)
+                    _font.Dispose();
                 _font = new Font("Courier New", FontSize);
                 panHeader.Height = _font.Height + 6;
             }
@@ -86,7 +90,7 @@ namespace HexViewer
             using (Graphics g = panHexViewer.CreateGraphics())
             {
                 _fontCharWidth = g.MeasureString("1234567890ABCDEF", _font).Width / 16;
-                _lineCharCount = (uint)(panHexViewer.Width / (_fontCharWidth * 5));
+                _lineCharCount = Math.Max(1u, (uint)(panHexViewer.Width / (_fontCharWidth * 5)));
             }
 
             if (fontSizeType != FontSizeType.Resized)
@@ -136,6 +140,7 @@ namespace HexViewer
             Dialog.Filter = "Alle Dateien (*.*)|*.*";
             if (Dialog.ShowDialog(this) == DialogResult.OK)
                 LoadFile(Dialog.FileName);
+            Dialog.Dispose();
         }
 
         private void menExit_Click(object sender, EventArgs e)
@@ -164,6 +169,7 @@ namespace HexViewer
                 else
                     ChangeFontSize(FontSizeType.Standard);
             }
+            optionsDialog.Dispose();
         }
 
         private void menHelpIndex_Click(object sender, EventArgs e)
@@ -187,7 +193,7 @@ namespace HexViewer
                 for (uint LineOffset = 0; LineOffset < _lineCharCount; LineOffset++)
                     Hexadecimal.AppendFormat("{0:x2} ", LineOffset);
                 g.DrawString(Hexadecimal.ToString(), _font, SystemBrushes.WindowText, xHexadecimal, 2);
-                g.DrawString("----+----1----+----2----+----3----+----4---------5---------6---------7---------8".Substring(0, (int)_lineCharCount), _font, SystemBrushes.WindowText, xCharacter, 2);
+                g.DrawString("----+----1----+----2----+----3----+----4---------5---------6---------7---------8".Substring(0, (int)Math.Min(_lineCharCount, 80u)), _font, SystemBrushes.WindowText, xCharacter, 2);
             }
             else
                 if (_buffer != null)
@@ -237,6 +243,9 @@ namespace HexViewer
         {
             if (WindowState != FormWindowState.Minimized)
             {
+                if (sender != null)
+                    ChangeFontSize(FontSizeType.Resized);
+
                 if (_buffer == null)
                 {
                     vsbRight.Visible = false;
@@ -246,9 +255,6 @@ namespace HexViewer
                     vsbRight.Visible = true;
                     vsbRight.Maximum = _buffer.Length / (int)_lineCharCount;
                 }
-
-                if (sender != null)
-                    ChangeFontSize(FontSizeType.Resized);
 
                 panHeader.Invalidate();
                 panHexViewer.Invalidate();

@@ -17,6 +17,11 @@ namespace HexViewer
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                foreach (FontSizeItem Item in cmbFontSize.Items)
+                    Item.Font.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -314,11 +314,13 @@ namespace HexViewer
             // The swatch is 20 pixels wide with a 2-pixel inset, and the name starts at 24, just
             // to the right of it.
             rect = new Rectangle(rect.Left + 2, e.Bounds.Top + 2, 20, e.Bounds.Height - 4);
-            e.Graphics.FillRectangle(new SolidBrush(currentColor), rect);
+            using (SolidBrush brush = new SolidBrush(currentColor))
+                e.Graphics.FillRectangle(brush, rect);
             e.Graphics.DrawRectangle(Pens.Black, rect);
 
-            e.Graphics.DrawString(currentColor.Name, comboBox.Font,
-                new SolidBrush(comboBox.ForeColor), e.Bounds.Left + 24, e.Bounds.Top + 3);
+            using (SolidBrush brush = new SolidBrush(comboBox.ForeColor))
+                e.Graphics.DrawString(currentColor.Name, comboBox.Font,
+                    brush, e.Bounds.Left + 24, e.Bounds.Top + 3);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,6 +57,18 @@ namespace HexViewer.Tests
             Assert.Equal("HexViewer [" + Path.GetFileName(_file) + "]", _window.Text);
             Assert.Equal("Dateigröße: 3.000 Byte", Status);
             Assert.True(Control<VScrollBar>("vsbRight").Visible);
+        }
+
+        [Fact]
+        public void LoadFile_AfterScrollingDown_StartsAtTheTop()
+        {
+            Ui.Call(_window, "LoadFile", _file);
+            Ui.Call(_window, "OnKeyDown", new KeyEventArgs(Keys.PageDown));
+
+            Ui.Call(_window, "LoadFile", _file);
+
+            Assert.Equal(0u, FirstOffset);
+            Assert.Equal(0, Control<VScrollBar>("vsbRight").Value);
         }
 
         [Fact]
@@ -145,6 +158,25 @@ namespace HexViewer.Tests
             _window.Width /= 2;
             Application.DoEvents();
             Assert.True(Ui.Get<uint>(_window, "_lineCharCount") < BigLine);
+        }
+
+        [Fact]
+        public void Resize_WithFile_FitsScrollRangeAndRulerToTheNewLineWidth()
+        {
+            Ui.Call(_window, "LoadFile", _file);
+            VScrollBar Bar = Control<VScrollBar>("vsbRight");
+            Panel Header = Control<Panel>("panHeader");
+
+            // Wide enough for more bytes a line than the 80 marks of the ruler.
+            _window.Width = 4000;
+            Application.DoEvents();
+
+            uint Line = Ui.Get<uint>(_window, "_lineCharCount");
+            Assert.True(Line > 80);
+            Assert.Equal(3000 / (int)Line, Bar.Maximum);
+            using (Bitmap Image = new Bitmap(Header.Width, Header.Height))
+            using (Graphics g = Graphics.FromImage(Image))
+                Ui.Call(_window, "panHexViewer_Paint", Header, new PaintEventArgs(g, Header.ClientRectangle));
         }
 
         [Fact]
