@@ -120,13 +120,11 @@ namespace HexViewer
             {
                 // Each size gets its own Font in Courier New, so every item can be drawn and
                 // measured at its own height.
-                float size = (float)fsize;
-
-                int Index = cmbFontSize.Items.Add(new FontSizeItem(size));
+                int Index = cmbFontSize.Items.Add(new FontSizeItem(fsize));
 
                 // This uses exact float equality, so a size is preselected only if it matches an
                 // entry in FontSizes exactly.
-                if (size == _hexViewer.FontSize)
+                if (fsize == _hexViewer.FontSize)
                 {
                     cmbFontSize.SelectedIndex = Index;
                 }
@@ -310,10 +308,9 @@ namespace HexViewer
             if (index == -1) return;
 
             Color currentColor = (Color)comboBox.Items[index];
-            Rectangle rect = e.Bounds;
             // The swatch is 20 pixels wide with a 2-pixel inset, and the name starts at 24, just
             // to the right of it.
-            rect = new Rectangle(rect.Left + 2, e.Bounds.Top + 2, 20, e.Bounds.Height - 4);
+            Rectangle rect = new Rectangle(e.Bounds.Left + 2, e.Bounds.Top + 2, 20, e.Bounds.Height - 4);
             using (SolidBrush brush = new SolidBrush(currentColor))
                 e.Graphics.FillRectangle(brush, rect);
             e.Graphics.DrawRectangle(Pens.Black, rect);
