@@ -205,8 +205,8 @@ namespace HexViewer
                         g.DrawString(Offset.ToString("x8"), _font, Address, 2, y);
                         StringBuilder Hexadecimal = new StringBuilder();
                         StringBuilder Character = new StringBuilder();
-                        uint Offset2 = Offset + _lineCharCount;
-                        for (uint i = Offset; i < Offset2 && i < _buffer.Length; i++)
+                        uint EndOffset = Offset + _lineCharCount;
+                        for (uint i = Offset; i < EndOffset && i < _buffer.Length; i++)
                         {
                             Hexadecimal.AppendFormat("{0:x2} ", _buffer[i]);
                             if (_buffer[i] < 32 || _buffer[i] >= 255)
@@ -272,7 +272,7 @@ namespace HexViewer
 
         private void frmHexViewer_MouseWheel(object sender, MouseEventArgs e)
         {
-            int ScrollValue = e.Delta * SystemInformation.MouseWheelScrollLines / 120;
+            int ScrollValue = e.Delta * SystemInformation.MouseWheelScrollLines / SystemInformation.MouseWheelScrollDelta;
             switch (Math.Sign(e.Delta))
             {
                 case 1:
