@@ -278,18 +278,20 @@ namespace HexViewer
             if (GetCBColor(cmbAddress) != Settings.Default.ColorAddress)
             {
                 Settings.Default.ColorAddress = GetCBColor(cmbAddress);
-                // A new brush is created each time the colour changes. The previous brush is not
-                // disposed here.
+                // A new brush is created each time the colour changes; the previous one is disposed.
+                _hexViewer.Address.Dispose();
                 _hexViewer.Address = new SolidBrush(Settings.Default.ColorAddress);
             }
             if (GetCBColor(cmbHexadecimal) != Settings.Default.ColorHexadecimal)
             {
                 Settings.Default.ColorHexadecimal = GetCBColor(cmbHexadecimal);
+                _hexViewer.Hexadecimal.Dispose();
                 _hexViewer.Hexadecimal = new SolidBrush(Settings.Default.ColorHexadecimal);
             }
             if (GetCBColor(cmbCharacter) != Settings.Default.ColorCharacter)
             {
                 Settings.Default.ColorCharacter = GetCBColor(cmbCharacter);
+                _hexViewer.Character.Dispose();
                 _hexViewer.Character = new SolidBrush(Settings.Default.ColorCharacter);
             }
             Settings.Default.Save();
